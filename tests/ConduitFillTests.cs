@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using BelviNor.ConduitClass;
 using Xunit;
 
