@@ -80,7 +80,7 @@ namespace BelviNor.Tests
         }
 
         [Fact]
-        public void TheBlankFirstEntryAddsNothing()
+        public void TheBlankFirstEntryAddsNothingAndTheAreasAscend()
         {
             foreach (WireType wire in WireColllection.WireStandardList())
             {
@@ -89,6 +89,10 @@ namespace BelviNor.Tests
 
                 Assert.Equal(" ", blank.Size);
                 Assert.Equal(0, blank.CombinedArea);
+                for (int i = 2; i < wire.Sizes.Count; i++)
+                {
+                    Assert.True(wire.Sizes[i].Area > wire.Sizes[i - 1].Area, wire.Sizes[i].Size);
+                }
             }
         }
 

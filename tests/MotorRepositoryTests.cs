@@ -49,6 +49,7 @@ namespace BelviNor.Tests
                 ("/1", MotorRepository.All120Volt1PhaseMotors()),
             };
             List<int> counts = MotorRepository.NumberOfMotors();
+            List<string> hpSizes = MotorRepository.AllMotorHpSizes();
             foreach ((string poles, List<Motor> rows) in tables)
             {
                 var seen = new HashSet<(string, int)>();
@@ -56,6 +57,7 @@ namespace BelviNor.Tests
                 {
                     string where = $"{row.MotorSize} hp x{row.MotorCount}, {row.OCPSize}, {row.ConduitSize}";
                     Assert.True(counts.Contains(row.MotorCount), where);
+                    Assert.True(hpSizes.Contains(row.MotorSize), where + " is not a horsepower choice");
                     Assert.True(seen.Add((row.MotorSize, row.MotorCount)), where + " repeats");
                     Assert.True(row.OCPSize.EndsWith(poles), where + " is not " + poles);
                     Assert.True(row.ConductorSize.StartsWith("2 sets") == row.ConduitSize.StartsWith("2 sets"), where);

@@ -146,7 +146,7 @@ namespace BelviNor.ConduitClass
             wire.AddSize("2 Al", 0.1017, 0);
             wire.AddSize("1 Al", 0.1352, 0);
             wire.AddSize("1/0 Al", 0.1590, 0);
-            wire.AddSize("2/0 Al", 0.2290, 0);
+            wire.AddSize("2/0 Al", 0.1924, 0);
             wire.AddSize("3/0 Al", 0.2290, 0);
             wire.AddSize("4/0 Al", 0.2780, 0);
             wire.AddSize("250 Al", 0.3525, 0);
